@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class VideoPlay : MonoBehaviour
+{
+	 public VideoPlay() {
+		selectedVideo = "SMW_3.mp4";
+	}
+	
+	public virtual void Start()
+	{
+		Handheld.PlayFullScreenMovie(selectedVideo, Color.black, FullScreenMovieControlMode.CancelOnInput, FullScreenMovieScalingMode.Fill);
+		// Runs after playback ends or input cancels it, since the movie pauses the app.
+		Application.LoadLevel("Main menu");
+	}
+	
+	public virtual void Update()
+	{
+	}
+	
+	public virtual void Main()
+	{
+	}
+}
