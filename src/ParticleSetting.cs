@@ -1,9 +1,17 @@
 using System;
 using UnityEngine;
+using Random = UnityEngine.Random;
 
 [Serializable]
 public partial class ParticleSetting : MonoBehaviour
 {
+	public float LightIntensityMult;
+	public float LifeTime;
+	public Vector3 PositionOffset;
+	public bool RandomRotation;
+	public GameObject SpawnEnd;
+	private float timetemp;
+
 	 public ParticleSetting() {
 		LightIntensityMult = -0.5f;
 		LifeTime = 1;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class VideoPlay : MonoBehaviour
 {
+	public string selectedVideo;
+
 	 public VideoPlay() {
 		selectedVideo = "SMW_3.mp4";
 	}
