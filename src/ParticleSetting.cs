@@ -42,7 +42,7 @@ public partial class ParticleSetting : MonoBehaviour
 		{
 			if (SpawnEnd)
 			{
-				GameObject scriptObject = (GameObject)Instantiate(SpawnEnd, transform.position, transform.rotation);
+				Instantiate(SpawnEnd, transform.position, transform.rotation);
 			}
 			Destroy(this.gameObject);
 		}
