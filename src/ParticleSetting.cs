@@ -10,7 +10,7 @@ public partial class ParticleSetting : MonoBehaviour
 	public Vector3 PositionOffset;
 	public bool RandomRotation;
 	public GameObject SpawnEnd;
-	private float timetemp;
+	private float startTime;
 
 	 public ParticleSetting() {
 		LightIntensityMult = -0.5f;
@@ -19,7 +19,7 @@ public partial class ParticleSetting : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		timetemp = Time.time;
+		startTime = Time.time;
 		gameObject.transform.position = gameObject.transform.position + PositionOffset;
 		if (RandomRotation)
 		{
@@ -38,7 +38,7 @@ public partial class ParticleSetting : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if (Time.time > timetemp + LifeTime)
+		if (Time.time > startTime + LifeTime)
 		{
 			if (SpawnEnd)
 			{
