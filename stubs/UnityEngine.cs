@@ -8,11 +8,7 @@ namespace UnityEngine
 	{
 		bool destroyed;
 		public static implicit operator bool(Object o) => o != null && !o.destroyed;
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-		{
-			Console.WriteLine("Spawned at " + position);
-			return new GameObject { transform = new Transform { position = position, rotation = rotation } };
-		}
+		public static void Instantiate(Object original, Vector3 position, Quaternion rotation) => Console.WriteLine("Spawned at " + position);
 		public static void Destroy(Object o) => o.destroyed = true;
 	}
 	public class GameObject : Object
